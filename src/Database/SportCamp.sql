@@ -32,3 +32,11 @@ AS SELECT Player.* FROM Player INNER JOIN Coach ON Player.MNo = Coach.No WHERE C
 GO
 CREATE PROCEDURE SearchByPost @post nvarchar(50) AS SELECT * FROM Player WHERE Post = @post
 GO
+CREATE PROCEDURE spTeamInsert @No bigint, @Name nvarchar(50) AS INSERT INTO Team (No, Name) VALUES (@No, @Name)
+GO
+CREATE PROCEDURE spUserInsert @UserName nvarchar(50), @Password nvarchar(50)
+AS INSERT INTO Users (UserName, Password) VALUES (@UserName, @Password)
+GO
+CREATE PROCEDURE spUserChangePassword @UserName nvarchar(50), @Password nvarchar(50), @NewPassword nvarchar(50)
+AS UPDATE Users SET Password = @NewPassword WHERE UserName = @UserName AND Password = @Password
+GO

@@ -34,11 +34,15 @@ namespace SportCamp
 
         /// <summary>
         /// Ends the whole application rather than only this window, so every form opened from the
-        /// menu closes with it.
+        /// menu closes with it. Application.Exit raises this event again, and Mono's does not stop
+        /// that second call from exiting once more.
         /// </summary>
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
-            Application.Exit();
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+            {
+                Application.Exit();
+            }
         }
 
         private void دربارهبرنامهToolStripMenuItem_Click(object sender, EventArgs e)

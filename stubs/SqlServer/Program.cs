@@ -1,10 +1,7 @@
-// A stand-in for Microsoft SQL Server, so that SportCamp runs and is tested where no SQL Server is.
-// It speaks just enough TDS for Mono's System.Data.SqlClient: PRELOGIN (no encryption), LOGIN7, and
-// RPC calls of a procedure by name or of sp_executesql. The data lives in an in-memory SQLite database.
-// Each batch of the schema file that is not a CREATE PROCEDURE runs on SQLite as it is; a procedure's
-// body runs when it is called, with the call's values bound by name. T-SQL joins strings with + and
-// SQLite with ||, so every + in the SQL that runs is turned into ||.
-// Start: dotnet run --project stubs/SqlServer -- src/Database/SportCamp.sql
+// A stand-in for Microsoft SQL Server: just enough TDS for Mono's SqlClient (PRELOGIN without
+// encryption, LOGIN7, RPC of a procedure or sp_executesql) over an in-memory SQLite database.
+// The schema's batches run on SQLite, but a CREATE PROCEDURE is kept and its body run when called,
+// with the values bound by name. Every + in the SQL that runs becomes SQLite's ||.
 using System.Net;
 using System.Net.Sockets;
 using System.Text;

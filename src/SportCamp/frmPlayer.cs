@@ -25,10 +25,17 @@ namespace SportCamp
 
         private void txtTNo_Leave(object sender, EventArgs e)
         {
-            long tno;
-            if (long.TryParse(this.txtTNo.Text, out tno))
+            try
             {
-                this.FillCoaches(tno);
+                long tno;
+                if (long.TryParse(this.txtTNo.Text, out tno))
+                {
+                    this.FillCoaches(tno);
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
             }
         }
 

@@ -181,9 +181,11 @@ namespace Sport_Data
                     while (dr.Read())
                     {
                         // The combo box and nvc are filled in the same pass, so a selected item's
-                        // text is the key for looking up its No.
-                        cmb.Items.Add(dr["FullName"].ToString());
-                        nvc.Add(dr["FullName"].ToString(), dr["No"].ToString());
+                        // text is the key for looking up its No; a name already listed gets its No after it.
+                        string fullName = dr["FullName"].ToString();
+                        if (nvc[fullName] != null) fullName += " (" + dr["No"] + ")";
+                        cmb.Items.Add(fullName);
+                        nvc.Add(fullName, dr["No"].ToString());
                         
                     }
                     conn.Close();
@@ -191,6 +193,8 @@ namespace Sport_Data
             }
             catch (Exception)
             {
+
+                throw;
             }
             return nvc;
         }

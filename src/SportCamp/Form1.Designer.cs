@@ -8,10 +8,10 @@ namespace SportCamp
         private System.Windows.Forms.ToolStripMenuItem مربيToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem بازيكنToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem جستجوToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem تغييررمزعبورToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem اموركاربريToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem دربارهبرنامهToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem خروجازبرنامهToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem تغييررمزعبورToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem تغييررمزعبورToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ايجادكاربرجديدToolStripMenuItem;
         /// <summary>
         /// Required designer variable.
@@ -45,8 +45,8 @@ namespace SportCamp
             this.مربيToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.بازيكنToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.جستجوToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.اموركاربريToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.تغييررمزعبورToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.تغييررمزعبورToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.ايجادكاربرجديدToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.دربارهبرنامهToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.خروجازبرنامهToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -58,7 +58,7 @@ namespace SportCamp
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.اطلاعاتToolStripMenuItem,
             this.جستجوToolStripMenuItem,
-            this.تغييررمزعبورToolStripMenuItem,
+            this.اموركاربريToolStripMenuItem,
             this.دربارهبرنامهToolStripMenuItem,
             this.خروجازبرنامهToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
@@ -105,21 +105,21 @@ namespace SportCamp
             this.جستجوToolStripMenuItem.Text = "جستجو";
             this.جستجوToolStripMenuItem.Click += new System.EventHandler(this.جستجوToolStripMenuItem_Click);
             // 
+            // اموركاربريToolStripMenuItem
+            // 
+            this.اموركاربريToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.تغييررمزعبورToolStripMenuItem,
+            this.ايجادكاربرجديدToolStripMenuItem});
+            this.اموركاربريToolStripMenuItem.Name = "اموركاربريToolStripMenuItem";
+            this.اموركاربريToolStripMenuItem.Size = new System.Drawing.Size(70, 20);
+            this.اموركاربريToolStripMenuItem.Text = "امور كاربري";
+            // 
             // تغييررمزعبورToolStripMenuItem
             // 
-            this.تغييررمزعبورToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.تغييررمزعبورToolStripMenuItem1,
-            this.ايجادكاربرجديدToolStripMenuItem});
             this.تغييررمزعبورToolStripMenuItem.Name = "تغييررمزعبورToolStripMenuItem";
-            this.تغييررمزعبورToolStripMenuItem.Size = new System.Drawing.Size(70, 20);
-            this.تغييررمزعبورToolStripMenuItem.Text = "امور كاربري";
-            // 
-            // تغييررمزعبورToolStripMenuItem1
-            // 
-            this.تغييررمزعبورToolStripMenuItem1.Name = "تغييررمزعبورToolStripMenuItem1";
-            this.تغييررمزعبورToolStripMenuItem1.Size = new System.Drawing.Size(152, 22);
-            this.تغييررمزعبورToolStripMenuItem1.Text = "تغيير رمز عبور";
-            this.تغييررمزعبورToolStripMenuItem1.Click += new System.EventHandler(this.تغييررمزعبورToolStripMenuItem1_Click);
+            this.تغييررمزعبورToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
+            this.تغييررمزعبورToolStripMenuItem.Text = "تغيير رمز عبور";
+            this.تغييررمزعبورToolStripMenuItem.Click += new System.EventHandler(this.تغييررمزعبورToolStripMenuItem_Click);
             // 
             // ايجادكاربرجديدToolStripMenuItem
             // 

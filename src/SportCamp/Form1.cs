@@ -59,7 +59,7 @@ namespace SportCamp
             Application.Exit();
         }
 
-        private void تغييررمزعبورToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void تغييررمزعبورToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmChangePassword password = new frmChangePassword();
             password.Show();

@@ -11,13 +11,13 @@ namespace SportCamp.Tests
     using Xunit;
 
     /// <summary>
-    /// Each job against the stand-in that App.config names.
+    /// The forms and data classes against the database that App.config names.
     /// </summary>
-    public class JobTests
+    public class SportCampTests
     {
         private static readonly long Run = DateTime.UtcNow.Ticks;
 
-        static JobTests()
+        static SportCampTests()
         {
             // Mono's first X connection now and then fails under xvfb-run, and WinForms keeps that
             // failure; its X11 driver can be retried.
